@@ -1,0 +1,19 @@
+// Stand-in for DevExpress's editor buttons, which no registry serves. A Windows Forms combo box
+// draws its own drop-down button, so a button only records its kind.
+namespace DevExpress.XtraEditors.Controls
+{
+    public enum ButtonPredefines
+    {
+        Combo,
+    }
+
+    public class EditorButton
+    {
+        public EditorButton(ButtonPredefines kind)
+        {
+            Kind = kind;
+        }
+
+        public ButtonPredefines Kind { get; }
+    }
+}
