@@ -1,5 +1,5 @@
 // Stand-in for DevExpress's editor buttons, which no registry serves. A Windows Forms combo box
-// draws its own drop-down button, so a button only records its kind.
+// draws its own drop-down button, so a button has nothing to do.
 namespace DevExpress.XtraEditors.Controls
 {
     public enum ButtonPredefines
@@ -11,9 +11,6 @@ namespace DevExpress.XtraEditors.Controls
     {
         public EditorButton(ButtonPredefines kind)
         {
-            Kind = kind;
         }
-
-        public ButtonPredefines Kind { get; }
     }
 }
