@@ -146,6 +146,10 @@ namespace Quarovan.DrinkWaterProject.Data
         
         public bool IsUsed(string property)
         {
+            if (property == "TemperatuurDrinkwater")
+            {
+                return !double.IsNaN(TemperatuurDrinkwater);
+            }
             if (property == "DagmaatDrinkwaterLeiding")
             {
                 return !double.IsNaN(DagmaatDrinkwaterLeiding);
