@@ -65,7 +65,7 @@ namespace Quarovan.DrinkWaterProject.Viewer {
             this.DagmaatRetourLeidingEdit = new DevExpress.XtraEditors.LabelControl();
             this.GronddekkingDrinkwaterLeidingSelectorEdit = new DevExpress.XtraEditors.ComboBoxEdit();
             this.labelControl21 = new DevExpress.XtraEditors.LabelControl();
-            this.DagmaaatRetourleidingSelectorEdit = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.DagmaatRetourleidingSelectorEdit = new DevExpress.XtraEditors.ComboBoxEdit();
             this.labelControl19 = new DevExpress.XtraEditors.LabelControl();
             this.DiktePVCLeidingEdit = new DevExpress.XtraEditors.LabelControl();
             this.labelControl16 = new DevExpress.XtraEditors.LabelControl();
@@ -114,7 +114,7 @@ namespace Quarovan.DrinkWaterProject.Viewer {
             ((System.ComponentModel.ISupportInitialize)(this.groupControl3)).BeginInit();
             this.groupControl3.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.GronddekkingDrinkwaterLeidingSelectorEdit.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.DagmaaatRetourleidingSelectorEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DagmaatRetourleidingSelectorEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.groupControl1)).BeginInit();
             this.groupControl1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.GronddekkingWarmtenetSelectorEdit.Properties)).BeginInit();
@@ -445,7 +445,7 @@ namespace Quarovan.DrinkWaterProject.Viewer {
             this.groupControl3.Controls.Add(this.DagmaatRetourLeidingEdit);
             this.groupControl3.Controls.Add(this.GronddekkingDrinkwaterLeidingSelectorEdit);
             this.groupControl3.Controls.Add(this.labelControl21);
-            this.groupControl3.Controls.Add(this.DagmaaatRetourleidingSelectorEdit);
+            this.groupControl3.Controls.Add(this.DagmaatRetourleidingSelectorEdit);
             this.groupControl3.Controls.Add(this.labelControl19);
             this.groupControl3.Controls.Add(this.DiktePVCLeidingEdit);
             this.groupControl3.Controls.Add(this.labelControl16);
@@ -493,14 +493,14 @@ namespace Quarovan.DrinkWaterProject.Viewer {
             this.labelControl21.TabIndex = 15;
             this.labelControl21.Text = "Gronddekking leiding [m]";
             // 
-            // DagmaaatRetourleidingSelectorEdit
+            // DagmaatRetourleidingSelectorEdit
             // 
-            this.DagmaaatRetourleidingSelectorEdit.Location = new System.Drawing.Point(183, 54);
-            this.DagmaaatRetourleidingSelectorEdit.Name = "DagmaaatRetourleidingSelectorEdit";
-            this.DagmaaatRetourleidingSelectorEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.DagmaatRetourleidingSelectorEdit.Location = new System.Drawing.Point(183, 54);
+            this.DagmaatRetourleidingSelectorEdit.Name = "DagmaatRetourleidingSelectorEdit";
+            this.DagmaatRetourleidingSelectorEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.DagmaaatRetourleidingSelectorEdit.Size = new System.Drawing.Size(115, 20);
-            this.DagmaaatRetourleidingSelectorEdit.TabIndex = 14;
+            this.DagmaatRetourleidingSelectorEdit.Size = new System.Drawing.Size(115, 20);
+            this.DagmaatRetourleidingSelectorEdit.TabIndex = 14;
             // 
             // labelControl19
             // 
@@ -852,7 +852,7 @@ namespace Quarovan.DrinkWaterProject.Viewer {
             this.groupControl3.ResumeLayout(false);
             this.groupControl3.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.GronddekkingDrinkwaterLeidingSelectorEdit.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.DagmaaatRetourleidingSelectorEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DagmaatRetourleidingSelectorEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.groupControl1)).EndInit();
             this.groupControl1.ResumeLayout(false);
             this.groupControl1.PerformLayout();
@@ -902,7 +902,7 @@ namespace Quarovan.DrinkWaterProject.Viewer {
         private DevExpress.XtraEditors.GroupControl groupControl3;
         private DevExpress.XtraEditors.ComboBoxEdit GronddekkingDrinkwaterLeidingSelectorEdit;
         private DevExpress.XtraEditors.LabelControl labelControl21;
-        private DevExpress.XtraEditors.ComboBoxEdit DagmaaatRetourleidingSelectorEdit;
+        private DevExpress.XtraEditors.ComboBoxEdit DagmaatRetourleidingSelectorEdit;
         private DevExpress.XtraEditors.LabelControl labelControl19;
         private DevExpress.XtraEditors.LabelControl DiktePVCLeidingEdit;
         private DevExpress.XtraEditors.LabelControl labelControl16;

@@ -18,7 +18,7 @@ namespace Quarovan.DrinkWaterProject.Viewer
             BindSupport.Bind<ResultSelector>(this, NetwerkEdit, p => p.Netwerk);
             BindSupport.Bind<ResultSelector>(this, GronddekkingWarmtenetSelectorEdit, p => p.GronddekkingWarmtenetLeiding);
             BindSupport.Bind<ResultSelector>(this, GronddekkingDrinkwaterLeidingSelectorEdit, p => p.GronddekkingDrinkwaterLeiding);
-            BindSupport.Bind<ResultSelector>(this, DagmaaatRetourleidingSelectorEdit, p => p.DagmaatRetourleiding);
+            BindSupport.Bind<ResultSelector>(this, DagmaatRetourleidingSelectorEdit, p => p.DagmaatRetourleiding);
             BindSupport.Bind<ResultSelector>(this, OndergrondSelectorEdit, p => p.Ondergrond);
             BindSupport.Bind<ResultSelector>(this, WeerSelectorEdit, p => p.Weer);
             // resultPanel is never added to the form's controls; it only carries the selected

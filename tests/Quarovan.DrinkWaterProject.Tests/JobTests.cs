@@ -82,9 +82,9 @@ namespace Quarovan.DrinkWaterProject.Tests
             Pick("GronddekkingWarmtenetSelectorEdit", 1.5);
             Assert.Equal(21.8.ToString(), Text("WarmteFluxEdit"));
             Pick("GronddekkingWarmtenetSelectorEdit", 1.0);
-            Pick("DagmaaatRetourleidingSelectorEdit", 0.5);
+            Pick("DagmaatRetourleidingSelectorEdit", 0.5);
             Assert.Equal(27.1.ToString(), Text("WarmteFluxEdit"));
-            Pick("DagmaaatRetourleidingSelectorEdit", 0.75);
+            Pick("DagmaatRetourleidingSelectorEdit", 0.75);
             Pick("GronddekkingDrinkwaterLeidingSelectorEdit", 0.6);
             Assert.Equal(24.9.ToString(), Text("WarmteFluxEdit"));
             Pick("GronddekkingDrinkwaterLeidingSelectorEdit", 1.0);
@@ -108,7 +108,7 @@ namespace Quarovan.DrinkWaterProject.Tests
         [Fact]
         public void ALaterSettingLocksTheEarlierOnesAndBlankCableValuesAreHidden()
         {
-            var selectors = new[] { "GronddekkingWarmtenetSelectorEdit", "DagmaaatRetourleidingSelectorEdit", "GronddekkingDrinkwaterLeidingSelectorEdit", "OndergrondSelectorEdit", "WeerSelectorEdit" };
+            var selectors = new[] { "GronddekkingWarmtenetSelectorEdit", "DagmaatRetourleidingSelectorEdit", "GronddekkingDrinkwaterLeidingSelectorEdit", "OndergrondSelectorEdit", "WeerSelectorEdit" };
             var labels = new[] { "GronddekkingWarmtenetEdit", "DagmaatRetourLeidingEdit", "GronddekkingDrinkwaterLeidingEdit", "OndergrondEdit", "WeerEdit" };
             for (var i = 0; i < selectors.Length; i++)
             {
