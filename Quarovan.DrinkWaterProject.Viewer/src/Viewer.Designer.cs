@@ -94,9 +94,9 @@ namespace Quarovan.DrinkWaterProject.Viewer {
             this.NetworkLabel = new DevExpress.XtraEditors.LabelControl();
             this.ImagesPanel = new DevExpress.XtraEditors.PanelControl();
             this.groupControl2 = new DevExpress.XtraEditors.GroupControl();
-            this.LaminarPictureBox = new System.Windows.Forms.PictureBox();
+            this.ContinuousPictureBox = new System.Windows.Forms.PictureBox();
             this.Grafiek2Edit = new DevExpress.XtraEditors.GroupControl();
-            this.TurbulentPictureBox = new System.Windows.Forms.PictureBox();
+            this.DisContinuousPictureBox = new System.Windows.Forms.PictureBox();
             this.Grafiek1Edit = new DevExpress.XtraEditors.GroupControl();
             this.WarmteverloopPictureBox = new System.Windows.Forms.PictureBox();
             ((System.ComponentModel.ISupportInitialize)(this.DataPanel)).BeginInit();
@@ -125,10 +125,10 @@ namespace Quarovan.DrinkWaterProject.Viewer {
             this.ImagesPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.groupControl2)).BeginInit();
             this.groupControl2.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.LaminarPictureBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ContinuousPictureBox)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Grafiek2Edit)).BeginInit();
             this.Grafiek2Edit.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.TurbulentPictureBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DisContinuousPictureBox)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Grafiek1Edit)).BeginInit();
             this.Grafiek1Edit.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.WarmteverloopPictureBox)).BeginInit();
@@ -759,7 +759,7 @@ namespace Quarovan.DrinkWaterProject.Viewer {
             // 
             // groupControl2
             // 
-            this.groupControl2.Controls.Add(this.LaminarPictureBox);
+            this.groupControl2.Controls.Add(this.ContinuousPictureBox);
             this.groupControl2.Dock = System.Windows.Forms.DockStyle.Top;
             this.groupControl2.Location = new System.Drawing.Point(2, 510);
             this.groupControl2.Name = "groupControl2";
@@ -768,19 +768,19 @@ namespace Quarovan.DrinkWaterProject.Viewer {
             this.groupControl2.Text = "Warmteverloop drinkwater bij continue doorstroming 15-16 september (actieve berek" +
     "eningsmethode)";
             // 
-            // LaminarPictureBox
+            // ContinuousPictureBox
             // 
-            this.LaminarPictureBox.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.LaminarPictureBox.Location = new System.Drawing.Point(2, 21);
-            this.LaminarPictureBox.Name = "LaminarPictureBox";
-            this.LaminarPictureBox.Size = new System.Drawing.Size(523, 231);
-            this.LaminarPictureBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.LaminarPictureBox.TabIndex = 0;
-            this.LaminarPictureBox.TabStop = false;
+            this.ContinuousPictureBox.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ContinuousPictureBox.Location = new System.Drawing.Point(2, 21);
+            this.ContinuousPictureBox.Name = "ContinuousPictureBox";
+            this.ContinuousPictureBox.Size = new System.Drawing.Size(523, 231);
+            this.ContinuousPictureBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.ContinuousPictureBox.TabIndex = 0;
+            this.ContinuousPictureBox.TabStop = false;
             // 
             // Grafiek2Edit
             // 
-            this.Grafiek2Edit.Controls.Add(this.TurbulentPictureBox);
+            this.Grafiek2Edit.Controls.Add(this.DisContinuousPictureBox);
             this.Grafiek2Edit.Dock = System.Windows.Forms.DockStyle.Top;
             this.Grafiek2Edit.Location = new System.Drawing.Point(2, 256);
             this.Grafiek2Edit.Name = "Grafiek2Edit";
@@ -789,15 +789,15 @@ namespace Quarovan.DrinkWaterProject.Viewer {
             this.Grafiek2Edit.Text = "Warmteverloop drinkwater bij beperkte doorstroming 15-16 September (passieve bere" +
     "keningsmethode)";
             // 
-            // TurbulentPictureBox
+            // DisContinuousPictureBox
             // 
-            this.TurbulentPictureBox.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.TurbulentPictureBox.Location = new System.Drawing.Point(2, 21);
-            this.TurbulentPictureBox.Name = "TurbulentPictureBox";
-            this.TurbulentPictureBox.Size = new System.Drawing.Size(523, 231);
-            this.TurbulentPictureBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.TurbulentPictureBox.TabIndex = 1;
-            this.TurbulentPictureBox.TabStop = false;
+            this.DisContinuousPictureBox.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.DisContinuousPictureBox.Location = new System.Drawing.Point(2, 21);
+            this.DisContinuousPictureBox.Name = "DisContinuousPictureBox";
+            this.DisContinuousPictureBox.Size = new System.Drawing.Size(523, 231);
+            this.DisContinuousPictureBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.DisContinuousPictureBox.TabIndex = 1;
+            this.DisContinuousPictureBox.TabStop = false;
             // 
             // Grafiek1Edit
             // 
@@ -865,10 +865,10 @@ namespace Quarovan.DrinkWaterProject.Viewer {
             this.ImagesPanel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.groupControl2)).EndInit();
             this.groupControl2.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.LaminarPictureBox)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ContinuousPictureBox)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.Grafiek2Edit)).EndInit();
             this.Grafiek2Edit.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.TurbulentPictureBox)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DisContinuousPictureBox)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.Grafiek1Edit)).EndInit();
             this.Grafiek1Edit.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.WarmteverloopPictureBox)).EndInit();
@@ -934,7 +934,7 @@ namespace Quarovan.DrinkWaterProject.Viewer {
         private DevExpress.XtraEditors.LabelControl labelControl26;
         private DevExpress.XtraEditors.LabelControl KabelDiameterEdit;
         private DevExpress.XtraEditors.GroupControl Grafiek2Edit;
-        private System.Windows.Forms.PictureBox TurbulentPictureBox;
+        private System.Windows.Forms.PictureBox DisContinuousPictureBox;
         private System.Windows.Forms.PictureBox WarmteverloopPictureBox;
         private DevExpress.XtraEditors.GroupControl AboutControl;
         private DevExpress.XtraEditors.LabelControl VersieEdit;
@@ -947,6 +947,6 @@ namespace Quarovan.DrinkWaterProject.Viewer {
         private DevExpress.XtraEditors.LabelControl OndergrondEdit;
         private DevExpress.XtraEditors.LabelControl WeerEdit;
         private DevExpress.XtraEditors.GroupControl groupControl2;
-        private System.Windows.Forms.PictureBox LaminarPictureBox;
+        private System.Windows.Forms.PictureBox ContinuousPictureBox;
     }
 }

@@ -53,11 +53,8 @@ namespace Quarovan.DrinkWaterProject.Viewer
             BindSupport.Bind<Result>(resultPanel, WarmteFluxEdit, p => p.WarmteFlux);
 
             BindSupport.Bind<Result>(resultPanel, WarmteverloopPictureBox, p => p.WarmteImage);
-            // The picture box names do not match what they show. TurbulentPictureBox sits under
-            // the limited-flow caption and shows DisContinuousImage. LaminarPictureBox sits under
-            // the continuous-flow caption. Go by the group captions, not the box names.
-            BindSupport.Bind<Result>(resultPanel, TurbulentPictureBox, p => p.DisContinuousImage);
-            BindSupport.Bind<Result>(resultPanel, LaminarPictureBox, p => p.ContinuousImage);
+            BindSupport.Bind<Result>(resultPanel, DisContinuousPictureBox, p => p.DisContinuousImage);
+            BindSupport.Bind<Result>(resultPanel, ContinuousPictureBox, p => p.ContinuousImage);
 
             BindSupport.Bind<About>(AboutControl, CopyrightEdit, p => About.Copyright);
             BindSupport.Bind<About>(AboutControl, VersieEdit, p => About.Version);

@@ -61,8 +61,8 @@ namespace Quarovan.DrinkWaterProject.Tests
             Assert.Equal("tegels", Text("BodemBedekkingEdit"));
             Assert.Equal("matig", Text("VerstedelijkingsGraadEdit"));
             Assert.NotNull(Get<PictureBox>("WarmteverloopPictureBox").Image);
-            Assert.NotNull(Get<PictureBox>("TurbulentPictureBox").Image);
-            Assert.NotNull(Get<PictureBox>("LaminarPictureBox").Image);
+            Assert.NotNull(Get<PictureBox>("DisContinuousPictureBox").Image);
+            Assert.NotNull(Get<PictureBox>("ContinuousPictureBox").Image);
         }
 
         [Fact]
@@ -137,8 +137,8 @@ namespace Quarovan.DrinkWaterProject.Tests
             Pick("NetwerkEdit", NetwerkType.TransportB);
             var row = ResultFinder.GetResult(NetwerkType.TransportB, 1.2, 0.75, 1.0, OndergrondType.TMDz, WeerType.zon);
             Assert.Same(row.WarmteImage, Get<PictureBox>("WarmteverloopPictureBox").Image);
-            Assert.Same(row.DisContinuousImage, Get<PictureBox>("TurbulentPictureBox").Image);
-            Assert.Same(row.ContinuousImage, Get<PictureBox>("LaminarPictureBox").Image);
+            Assert.Same(row.DisContinuousImage, Get<PictureBox>("DisContinuousPictureBox").Image);
+            Assert.Same(row.ContinuousImage, Get<PictureBox>("ContinuousPictureBox").Image);
         }
 
         [Fact]
