@@ -224,8 +224,7 @@ namespace Quarovan.DrinkWaterProject.Data
                     // A row needs at least 21 comma-separated fields. Fields 0 to 15 are required,
                     // and fields 16 to 20 may be blank and then load as NaN.
                     var elements = line.Split(",".ToCharArray(), StringSplitOptions.None);
-                    Result result;
-                    result = new Result
+                    list.Add(new Result
                     {
                         Nummer = Convert.ToInt32(elements[0]),
                         Ondergrond = (OndergrondType)Enum.Parse(typeof(OndergrondType), elements[1], true),
@@ -253,8 +252,7 @@ namespace Quarovan.DrinkWaterProject.Data
                         DagmaatDrinkwaterLeiding = string.IsNullOrWhiteSpace(elements[19]) ? double.NaN : Convert.ToDouble(elements[19], CultureInfo.InvariantCulture),
                         
                         WarmteFlux = string.IsNullOrWhiteSpace(elements[20]) ? double.NaN : Convert.ToDouble(elements[20], CultureInfo.InvariantCulture),
-                    };
-                    list.Add(result);
+                    });
                 }
             }
         }
